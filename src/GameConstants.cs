@@ -1,0 +1,7 @@
+namespace DRAVOLIN.Managers
+{
+    public static class GameConstants
+    {
+        public static int TotalCoins;
+    }
+}
