@@ -26,7 +26,7 @@ namespace StartApp
         public static void showAd()
         {
             if (loaded)
-                listener.onVideoCompleted();
+                listener?.onVideoCompleted();
             loaded = false;
         }
     }
